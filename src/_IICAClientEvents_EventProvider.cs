@@ -43,7 +43,7 @@ namespace WFICALib {
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
             // The field is set only after the lookup succeeds, so a failed lookup leaves the
             // provider unconnected.
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            this.m_ConnectionPoint = tempConnectionPoint;
             // Each Init starts a new list. When Init runs again after the last removal, the old
             // list was already set to null along with the connection point, so no advised sink is
             // lost here.
