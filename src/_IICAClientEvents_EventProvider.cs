@@ -70,7 +70,7 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // Advise runs before the sink is stored. If it throws, the sink never reaches the
                 // list, so no entry is left without a valid cookie.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 // Remove passes this cookie to Unadvise. Without it, this one connection could not
                 // be detached.
                 tempSinkHelper.m_dwCookie = tempCookie;
@@ -79,7 +79,7 @@ namespace WFICALib {
                 tempSinkHelper.m_OnReadyStateChangeDelegate = handler;
                 // The list is kept in subscription order. Remove scans from the front, so the
                 // oldest matching sink goes first.
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 // This runs in finally, so an exception from Init or Advise still releases the
@@ -168,10 +168,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // Each handler gets a separate Advise, and its cookie identifies this subscription
                 // alone when it is removed.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnClickDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -235,10 +235,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // If Advise throws, the new sink is dropped before it reaches the list, so no
                 // unmatched entry remains.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnConnectDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -300,10 +300,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // Adding a handler that is already subscribed advises a second sink, so each add
                 // needs its own remove.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnConnectFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -365,10 +365,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The cookie from this Advise is stored on the sink and is the only handle remove
                 // has for this connection.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLogonDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -430,10 +430,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The sink enters the list only after Advise succeeds, so every listed sink has a
                 // cookie to Unadvise.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLogonFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -494,10 +494,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // One sink per add: the same handler added twice is advised twice.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnDisconnectDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -558,10 +558,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise fails, nothing is stored and the lock is released in finally.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnPublishedAppDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -623,10 +623,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The cookie returned here is stored on the sink and passed to Unadvise on
                 // removal.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnPublishedAppFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -687,10 +687,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // Each add advises its own sink, so a repeated handler gets a second, independent
                 // connection.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnICAFileDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -752,10 +752,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The sink is listed only after a successful Advise, so remove never sees a sink
                 // without a cookie.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnICAFileFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -817,10 +817,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // A separate Advise per handler means removing this one later does not disturb
                 // other subscriptions.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnInitializingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -881,10 +881,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise throws, the sink is discarded and the list is unchanged.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnConnectingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -945,10 +945,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The same handler added twice gets two sinks with two cookies and needs two
                 // removes.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnInitialPropDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1010,10 +1010,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The cookie from Advise is stored before the sink is listed, so remove always has
                 // one to pass to Unadvise.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnDisconnectFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1072,10 +1072,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // Each add advises its own sink, and the cookie identifies only this subscription.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLogoffFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1134,10 +1134,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise fails, nothing is listed and no cookie needs to be undone.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnChannelDataReceivedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1196,10 +1196,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // One sink and one cookie per add, even for a handler that is already subscribed.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowSizedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1260,10 +1260,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The cookie from Advise is what remove later passes to Unadvise for this sink.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowMovedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1325,10 +1325,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The sink is listed only after Advise returns, so every listed sink has a valid
                 // cookie.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowCreatedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1388,10 +1388,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise throws, the new sink never reaches the list.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowDestroyedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1449,10 +1449,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // A handler added twice is advised twice, once per sink.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowDockedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1514,10 +1514,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The cookie identifies this sink's connection alone; removing it does not affect
                 // other sinks.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowUndockedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1577,10 +1577,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise fails, nothing is stored and the lock is released in finally.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowMinimizedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1639,10 +1639,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // One Advise per add, so each subscription is detached separately.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowMaximizedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1701,10 +1701,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The sink is listed only after Advise succeeds, so its cookie is always set.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowRestoredDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1765,10 +1765,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // A repeated handler gets its own sink and cookie and needs its own remove.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowFullscreenedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1828,10 +1828,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise throws, the sink is dropped before it is listed.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowHiddenDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1890,10 +1890,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The cookie from this Advise is what remove later passes to Unadvise.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowDisplayedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1952,10 +1952,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // Each add advises its own sink, even for a handler that is already subscribed.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnWindowCloseRequestDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2016,10 +2016,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise fails, nothing is listed and no cookie needs undoing.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnDisconnectSessionsDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2079,10 +2079,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The sink is listed only after a successful Advise, so every listed sink has a
                 // cookie.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnDisconnectSessionsFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2142,10 +2142,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // One sink and one cookie per add, so a repeated handler is advised twice.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLogoffSessionsDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2203,10 +2203,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise throws, the new sink never reaches the list.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLogoffSessionsFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2267,10 +2267,10 @@ namespace WFICALib {
                 int tempCookie = 0;
                 // The cookie identifies only this subscription, so removing it leaves other sinks
                 // connected.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnSessionSwitchDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2329,10 +2329,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The sink is listed only after Advise succeeds.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnSessionEventPendingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2392,10 +2392,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // A handler added twice gets two sinks and needs two removes.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnSessionAttachDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2455,10 +2455,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise fails, nothing is stored and the lock is released in finally.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnSessionDetachDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2518,10 +2518,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The cookie from this Advise is stored on the sink for Unadvise.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnCGPWarnDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2581,10 +2581,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // Each add advises its own sink, even for a handler that is already subscribed.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnCGPUnwarnDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2643,10 +2643,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise throws, the sink is dropped before it is listed.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnCGPDisconnectDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2705,10 +2705,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // One Advise per add, so each subscription is detached separately.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnCGPReconnectDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2767,10 +2767,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The sink is listed only after Advise returns, so its cookie is always set.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnACRReconnectedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2831,10 +2831,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // A repeated handler gets a second sink and cookie.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnACRReconnectFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2894,10 +2894,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise fails, nothing is listed and the lock is released in finally.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnNewDesktopInfoDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -2956,10 +2956,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // The cookie identifies only this subscription's connection.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnACRReconnectingDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -3018,10 +3018,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // Each add advises its own sink, so a handler added twice needs two removes.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLeaseLaunchEventDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -3080,10 +3080,10 @@ namespace WFICALib {
                 WFICALib._IICAClientEvents_SinkHelper tempSinkHelper = new WFICALib._IICAClientEvents_SinkHelper();
                 int tempCookie = 0;
                 // If Advise throws, the new sink never reaches the list.
-                this.m_ConnectionPoint.Advise(((object)(tempSinkHelper)), out tempCookie);
+                this.m_ConnectionPoint.Advise(tempSinkHelper, out tempCookie);
                 tempSinkHelper.m_dwCookie = tempCookie;
                 tempSinkHelper.m_OnLeaseLaunchFailedDelegate = handler;
-                this.m_aEventSinkHelpers.Add(((object)(tempSinkHelper)));
+                this.m_aEventSinkHelpers.Add(tempSinkHelper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
